@@ -1,0 +1,37 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public partial class EnemyAI : MonoBehaviour
+{
+	public EnemyAI()
+	{
+		seeDistance = 50;
+	}
+
+	public virtual void Start()
+	{
+	}
+
+	public virtual void Update()
+	{
+		GameObject[] array = null;
+		array = GameObject.FindGameObjectsWithTag("Player");
+		// Needs at least one object tagged Player, and uses only the first.
+		GameObject gameObject = array[0];
+		float num = Vector3.Distance(gameObject.transform.position, transform.position);
+		// Chases only when strictly closer than seeDistance.
+		if (!(num >= seeDistance))
+		{
+			isChasing = true;
+		}
+		else
+		{
+			isChasing = false;
+		}
+	}
+
+	public virtual void Main()
+	{
+	}
+}
