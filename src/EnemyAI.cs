@@ -4,6 +4,9 @@ using UnityEngine;
 [Serializable]
 public partial class EnemyAI : MonoBehaviour
 {
+	public int seeDistance;
+	public bool isChasing;
+
 	public EnemyAI()
 	{
 		seeDistance = 50;

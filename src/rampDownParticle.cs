@@ -4,6 +4,8 @@ using UnityEngine;
 [Serializable]
 public partial class rampDownParticle : MonoBehaviour
 {
+	public int rampDownTime;
+
 	public rampDownParticle()
 	{
 		// Default of 1; a value saved in the Inspector replaces it.
