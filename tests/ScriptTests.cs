@@ -1,0 +1,24 @@
+using UnityEngine;
+
+[TestClass]
+public class ScriptTests
+{
+	[TestMethod]
+	public void EnemyChasesOnlyWhenStrictlyCloser()
+	{
+		new GameObject().tag = "Player";
+		EnemyAI enemy = new EnemyAI();
+		enemy.transform.position.X = 49.9f;
+		enemy.Update();
+		Assert.IsTrue(enemy.isChasing);
+		enemy.transform.position.X = 50;
+		enemy.Update();
+		Assert.IsFalse(enemy.isChasing);
+	}
+
+	[TestMethod]
+	public void RampDownTimeDefaultsToOne()
+	{
+		Assert.AreEqual(1, new rampDownParticle().rampDownTime);
+	}
+}
