@@ -1,8 +1,7 @@
-// The engine's part, for one frame.
 using UnityEngine;
 
 new GameObject().tag = "Player";
 EnemyAI enemy = new EnemyAI();
-enemy.transform.position = new Vector3(float.Parse(args[0]), 0, 0);
+enemy.transform.position.X = float.Parse(args[0]);
 enemy.Update();
-Console.WriteLine("isChasing: " + enemy.isChasing + ", rampDownTime: " + new rampDownParticle().rampDownTime);
+Console.WriteLine($"isChasing: {enemy.isChasing}, rampDownTime: {new rampDownParticle().rampDownTime}");

@@ -10,14 +10,14 @@ namespace UnityEngine
 
 	public class MonoBehaviour
 	{
-		public Transform transform = new Transform();
+		public Transform transform = new();
 	}
 
 	public class GameObject
 	{
-		static List<GameObject> scene = new List<GameObject>();
+		static List<GameObject> scene = new();
 		public string tag;
-		public Transform transform = new Transform();
+		public Transform transform = new();
 
 		public GameObject()
 		{
