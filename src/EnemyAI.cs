@@ -20,7 +20,12 @@ public partial class EnemyAI : MonoBehaviour
 	{
 		GameObject[] array = null;
 		array = GameObject.FindGameObjectsWithTag("Player");
-		// Needs at least one object tagged Player, and uses only the first.
+		// Uses only the first object tagged Player.
+		if (array.Length == 0)
+		{
+			isChasing = false;
+			return;
+		}
 		GameObject gameObject = array[0];
 		float num = Vector3.Distance(gameObject.transform.position, transform.position);
 		// Chases only when strictly closer than seeDistance.

@@ -6,8 +6,11 @@ public class ScriptTests
 	[TestMethod]
 	public void EnemyChasesOnlyWhenStrictlyCloser()
 	{
-		new GameObject().tag = "Player";
 		EnemyAI enemy = new EnemyAI();
+		enemy.isChasing = true;
+		enemy.Update();
+		Assert.IsFalse(enemy.isChasing);
+		new GameObject().tag = "Player";
 		enemy.transform.position.X = 49.9f;
 		enemy.Update();
 		Assert.IsTrue(enemy.isChasing);
