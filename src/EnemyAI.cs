@@ -18,8 +18,7 @@ public partial class EnemyAI : MonoBehaviour
 
 	public virtual void Update()
 	{
-		GameObject[] array = null;
-		array = GameObject.FindGameObjectsWithTag("Player");
+		GameObject[] array = GameObject.FindGameObjectsWithTag("Player");
 		// Uses only the first object tagged Player.
 		if (array.Length == 0)
 		{
