@@ -18,17 +18,17 @@ public partial class EnemyAI : MonoBehaviour
 
 	public virtual void Update()
 	{
-		GameObject[] array = GameObject.FindGameObjectsWithTag("Player");
+		GameObject[] players = GameObject.FindGameObjectsWithTag("Player");
 		// Uses only the first object tagged Player.
-		if (array.Length == 0)
+		if (players.Length == 0)
 		{
 			isChasing = false;
 			return;
 		}
-		GameObject gameObject = array[0];
-		float num = Vector3.Distance(gameObject.transform.position, transform.position);
+		GameObject player = players[0];
+		float distance = Vector3.Distance(player.transform.position, transform.position);
 		// Chases only when strictly closer than seeDistance.
-		if (!(num >= seeDistance))
+		if (!(distance >= seeDistance))
 		{
 			isChasing = true;
 		}
