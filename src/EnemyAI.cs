@@ -28,7 +28,7 @@ public partial class EnemyAI : MonoBehaviour
 		GameObject player = players[0];
 		float distance = Vector3.Distance(player.transform.position, transform.position);
 		// Chases only when strictly closer than seeDistance.
-		if (!(distance >= seeDistance))
+		if (distance < seeDistance)
 		{
 			isChasing = true;
 		}
