@@ -19,12 +19,12 @@ public partial class EnemyAI : MonoBehaviour
 	public virtual void Update()
 	{
 		GameObject[] players = GameObject.FindGameObjectsWithTag("Player");
-		// Uses only the first object tagged Player.
 		if (players.Length == 0)
 		{
 			isChasing = false;
 			return;
 		}
+		// Uses only the first object tagged Player.
 		GameObject player = players[0];
 		float distance = Vector3.Distance(player.transform.position, transform.position);
 		// Chases only when strictly closer than seeDistance.
